@@ -6,23 +6,23 @@ namespace Spesen
     {
         static decimal oneDay( DateTime dat1, DateTime dat2 )
         {
-            decimal mspesen = (decimal)0.0;
+            decimal mspesen = 0m;
             // Whole hours truncated: 7h59m gives 7, earning nothing; 13h59m earns only 6.
             int iStunden = (int)(dat2 - dat1).TotalHours;
             if (iStunden >= 8)
             {
-                mspesen += (decimal)6.0;
+                mspesen += 6m;
             }
             if (iStunden >= 14)
             {
-                mspesen += (decimal)6.0;
+                mspesen += 6m;
             }
             return mspesen;
         }
 
         static public decimal getSpesen(DateTime beginn, DateTime ende)
         {
-            decimal mspesen = (decimal)0.0;
+            decimal mspesen = 0m;
             string b = beginn.ToShortDateString();
             // Date-only midnight from a round-trip through the current culture's short date
             // format; used to count calendar days and to split the first and last day at midnight.
@@ -44,7 +44,7 @@ namespace Spesen
             if (iTage > 2)
             {
                 // Each full day in between earns 24, e.g. 3 days adds 24 once.
-                mspesen += (decimal)24.0 * (iTage - 2);
+                mspesen += 24m * (iTage - 2);
             }
             return mspesen;
         }
